@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using LORVARA.LordaRia.SEMIE10RAMU;
 using LORVARA.LordaRia.SEMIE10RAMU.Services;
 using LORVARA.LordaRia.Shared;
@@ -40,6 +42,27 @@ namespace LORVARA.LordaRia.SEMIE10RAMU.Tests
             Assert.Null(provider.GetExportData(DateTime.Now.AddHours(-1), DateTime.Now));
             var ex = Assert.IsType<InvalidOperationException>(Assert.Single(handler.Exceptions));
             Assert.Equal("The SEMI E10 RAMU Monitor Service is not installed or it cannot be started at the moment.", ex.Message);
+        }
+
+        [Fact]
+        public void JobsFailAfterTheRetryWhenTheRunningServiceDoesNotAnswer()
+        {
+            var mark = Path.Combine(Path.GetTempPath(), "RAMUMonitor");
+            File.WriteAllText(mark, Process.GetCurrentProcess().Id.ToString());
+            try
+            {
+                var handler = new RecordingExceptionHandler();
+                var provider = new SEMIE10DataProvider(handler);
+
+                Assert.False(provider.SetEquipmentStatus(EquipmentState.Productive, EquipmentSubstate.None));
+                Assert.Equal(2, handler.Exceptions.Count);
+                Assert.Null(provider.GetExportData(DateTime.Now.AddHours(-1), DateTime.Now));
+                Assert.Equal(4, handler.Exceptions.Count);
+            }
+            finally
+            {
+                File.Delete(mark);
+            }
         }
     }
 }
