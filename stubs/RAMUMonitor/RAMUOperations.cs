@@ -14,6 +14,11 @@ namespace RAMUMonitor
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class RAMUOperations : IRAMUOperations
     {
+        /// <summary>
+        /// The state before any record.
+        /// </summary>
+        private static readonly Tuple<DateTime, EquipmentState, EquipmentSubstate> Initial = Tuple.Create(DateTime.MinValue, EquipmentState.NonScheduled, EquipmentSubstate.None);
+
         private readonly List<Tuple<DateTime, EquipmentState, EquipmentSubstate>> Records = new List<Tuple<DateTime, EquipmentState, EquipmentSubstate>>();
         private readonly List<Tuple<DateTime, uint>> Cycles = new List<Tuple<DateTime, uint>>();
 
@@ -96,7 +101,7 @@ namespace RAMUMonitor
                     continue;
                 }
                 history.Add(record);
-                var previous = i > 0 ? Records[i - 1] : Tuple.Create(DateTime.MinValue, EquipmentState.NonScheduled, EquipmentSubstate.None);
+                var previous = i > 0 ? Records[i - 1] : Initial;
 
                 // Events
                 if (record.Item3 != previous.Item3)
@@ -195,11 +200,11 @@ namespace RAMUMonitor
         #region Helpers
 
         /// <summary>
-        /// Gets the current record: the last one, or NonScheduled / None before any.
+        /// Gets the current record: the last one, or the initial state before any.
         /// </summary>
         private Tuple<DateTime, EquipmentState, EquipmentSubstate> Current()
         {
-            return Records.LastOrDefault() ?? Tuple.Create(DateTime.MinValue, EquipmentState.NonScheduled, EquipmentSubstate.None);
+            return Records.LastOrDefault() ?? Initial;
         }
 
         /// <summary>
