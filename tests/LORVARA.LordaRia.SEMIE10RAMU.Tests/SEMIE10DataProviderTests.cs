@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.ServiceModel;
 using System.Text;
 using System.Threading.Tasks;
 using LORVARA.LordaRia.SEMIE10RAMU;
@@ -9,6 +10,30 @@ using Xunit;
 
 namespace LORVARA.LordaRia.SEMIE10RAMU.Tests
 {
+    /// <summary>
+    /// The tests that use the service's address and running mark, run one at a time.
+    /// </summary>
+    [CollectionDefinition("RAMU Monitor")]
+    public class RAMUMonitorCollection : ICollectionFixture<WarmedUpMonitor>
+    {
+    }
+
+    /// <summary>
+    /// Makes one call to the stand-in, with WCF's own timeout, before the tests: the first call in a
+    /// process takes Mono longer than the provider's 2 s send timeout.
+    /// </summary>
+    public class WarmedUpMonitor
+    {
+        public WarmedUpMonitor()
+        {
+            using (var monitor = new RAMUMonitorHost())
+            {
+                monitor.Start();
+                new RAMUOperationsClient(new WSHttpBinding(SecurityMode.None), new EndpointAddress(RAMUMonitorHost.Address)).GetEquipmentStatus();
+            }
+        }
+    }
+
     /// <summary>
     /// Each job of the provider against the RAMU Monitor stand-in, hosted in this process.
     /// </summary>
