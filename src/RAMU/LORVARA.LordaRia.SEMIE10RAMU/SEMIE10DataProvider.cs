@@ -30,8 +30,8 @@ namespace LORVARA.LordaRia.SEMIE10RAMU
                 // Set timeouts to 2 seconds
                 wsHttpBinding.SendTimeout = new TimeSpan(0, 0, 0, 2, 0);
                 wsHttpBinding.OpenTimeout = new TimeSpan(0, 0, 0, 2, 0);
-                wsHttpBinding.MaxReceivedMessageSize = 2147483647;
-                wsHttpBinding.MaxBufferPoolSize = 2147483647;
+                wsHttpBinding.MaxReceivedMessageSize = Int32.MaxValue;
+                wsHttpBinding.MaxBufferPoolSize = Int32.MaxValue;
                 wsHttpBinding.ReaderQuotas = new XmlDictionaryReaderQuotas()
                 {
                     MaxDepth = 32,
@@ -291,8 +291,7 @@ namespace LORVARA.LordaRia.SEMIE10RAMU
                         }
                         tw.Flush();
                     }
-                    var ret = ms.ToArray();
-                    return ret;
+                    return ms.ToArray();
                 }
             }
             catch (Exception ex)
